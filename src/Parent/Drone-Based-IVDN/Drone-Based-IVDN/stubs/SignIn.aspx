@@ -1,0 +1,6 @@
+<%@ Page %><%-- Stand-in for the sign-in --%>
+<%
+    Session["UserName"] = Request["UserName"];
+    Session["UEmail"] = Request["UEmail"];
+    Response.Redirect("~/Buyer/Default.aspx");
+%>
