@@ -16,8 +16,8 @@ public partial class Buyer_Default : System.Web.UI.Page
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
-        AP.username = Session["UserName"].ToString();
-        AP.email = Session["UEmail"].ToString();
+        AP.username = Session["UserName"]?.ToString();
+        AP.email = Session["UEmail"]?.ToString();
         AP.fmsg = TextBox2.Text;
         AP.InsertFeedback(AP);
         ScriptManager.RegisterStartupScript(this, GetType(), "showalert", "alert('Your Feedback Successfully Send....');", true);
